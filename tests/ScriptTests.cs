@@ -56,8 +56,7 @@ public class ScriptTests
             Assert.Equal(0, code);
             seen.Add(Assert.Single(lines));
         }
-        Assert.Subset(fortunes.ToHashSet(), seen);
-        Assert.Equal(fortunes.Length, seen.Count);
+        Assert.Equal(fortunes.ToHashSet(), seen);
     }
 
     [Fact]
