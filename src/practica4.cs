@@ -8,6 +8,7 @@ public class practica4 : MonoBehaviour
       // These entries appear in the order the calls are written.
       Debug.Log("Primero ");
       Debug.Log("Segundo ");
+      Debug.Log("Tercero ");
       Debug.Log("Cuarto ");
       Debug.Log("Quinto");
       Debug.Log("Sexto");

@@ -39,7 +39,7 @@ public class ScriptTests
 
     [Fact]
     public void Practica4LogsInTheOrderWritten() =>
-        AssertLogs("practica4", "Primero ", "Segundo ", "Cuarto ", "Quinto", "Sexto");
+        AssertLogs("practica4", "Primero ", "Segundo ", "Tercero ", "Cuarto ", "Quinto", "Sexto");
 
     [Fact]
     public void Practica5LogsBeforeAndAfterReassignment() =>
