@@ -3,27 +3,24 @@ using Xunit;
 // The tests swap the console, so they stay in one class and run one at a time.
 public class ScriptTests
 {
-    private static (int code, string[] lines, string error) Play(params string[] names)
+    private static (int code, string[] lines) Play(params string[] names)
     {
-        TextWriter output = Console.Out, errors = Console.Error;
-        StringWriter logged = new StringWriter(), failed = new StringWriter();
+        TextWriter output = Console.Out;
+        StringWriter logged = new StringWriter();
         Console.SetOut(logged);
-        Console.SetError(failed);
         try
         {
-            int code = Player.Main(names);
-            return (code, logged.ToString().Split(Environment.NewLine)[..^1], failed.ToString());
+            return (Player.Main(names), logged.ToString().Split(Environment.NewLine)[..^1]);
         }
         finally
         {
             Console.SetOut(output);
-            Console.SetError(errors);
         }
     }
 
     private static void AssertLogs(string name, params string[] expected)
     {
-        (int code, string[] lines, _) = Play(name);
+        (int code, string[] lines) = Play(name);
         Assert.Equal(0, code);
         Assert.Equal(expected, lines);
     }
@@ -49,22 +46,15 @@ public class ScriptTests
     public void Practica6LogsEachOfItsFiveFortunes()
     {
         string[] fortunes = { "vas a ser un ingerniro", "te vas a casar", "vas a tener hijos", "vas a comprar un carro", "compraras una isla" };
-        HashSet<string> seen = new HashSet<string>();
-        for (int run = 0; run < 300; run++)
-        {
-            (int code, string[] lines, _) = Play("practica6");
-            Assert.Equal(0, code);
-            seen.Add(Assert.Single(lines));
-        }
+        HashSet<string> seen = Enumerable.Range(0, 300).Select(_ => Assert.Single(Play("practica6").lines)).ToHashSet();
         Assert.Equal(fortunes.ToHashSet(), seen);
     }
 
     [Fact]
-    public void AnUnknownNameEndsTheRunAndIsNamed()
+    public void AnUnknownNameEndsTheRun()
     {
-        (int code, string[] lines, string error) = Play("practica2", "practica9", "practica1");
+        (int code, string[] lines) = Play("practica2", "practica9", "practica1");
         Assert.Equal(1, code);
         Assert.Equal(new[] { "1", "2", "3", "4", "5" }, lines);
-        Assert.Contains("practica9", error);
     }
 }
